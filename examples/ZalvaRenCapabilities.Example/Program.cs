@@ -18,7 +18,7 @@ namespace ZalvaRenCapabilities.Example
             }
             try
             {
-                Console.WriteLine(UInt64.TryParse(args[0], out var productId)
+                Console.Write(UInt64.TryParse(args[0], out var productId)
                     ? CapabilitiesProvider.GetCapabilities(productId)
                     : CapabilitiesProvider.GetCapabilities(args[0]));
                 return 0;
