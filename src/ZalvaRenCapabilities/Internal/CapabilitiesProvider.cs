@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -17,7 +18,7 @@ namespace NationalInstruments.ZalvaRenCapabilities.Internal
         /// <summary>
         /// This lookup stores the embedded path for a capabilities file when file name is the key.
         /// </summary>
-        private static readonly Dictionary<string, string> _resourcePathsByFileName = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private static readonly ConcurrentDictionary<string, string> _resourcePathsByFileName = new ConcurrentDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
         /// Model names are matched case-insensitively, so "ni pxie-4141" finds the same file as "NI
@@ -186,8 +187,8 @@ namespace NationalInstruments.ZalvaRenCapabilities.Internal
             var assembly = typeof(CapabilitiesProvider).Assembly;
             string resourceNameInManifest;
             // Caches the resolved manifest name per file name so that later calls can skip
-            // scanning every resource name. The cache is a plain Dictionary written without a
-            // lock.
+            // scanning every resource name. The cache is a ConcurrentDictionary, so calls from
+            // several threads may read and write it at once.
             if (!_resourcePathsByFileName.TryGetValue(fileName, out resourceNameInManifest))
             {
                 // Manifest names carry a namespace and folder prefix, so matching is done on the
