@@ -103,7 +103,7 @@ namespace NationalInstruments.ZalvaRenCapabilities.Internal
             var result = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             // Each tuple holds a product ID, a model name and a file name, and these must agree
             // with the ID table above.
-            foreach (var productCapabilitiesPair in new[]
+            foreach (var (productId, modelName, jsonFileName) in new[]
             {
                 (6816ul, "NI PXI-4110", "nipxi4110capabilities.json"),
                 (29454ul, "NI PXI-4130", "nipxi4130capabilities.json"),
@@ -137,7 +137,6 @@ namespace NationalInstruments.ZalvaRenCapabilities.Internal
                 (31471ul, "NI PXIe-4190 (500kHz)", "nipxie4190_500kHzcapabilities.json"),
             })
             {
-                (var productId, var modelName, var jsonFileName) = productCapabilitiesPair;
                 // Every name returned here is registered under the same file. An empty array
                 // leaves the model reachable only by product ID.
                 var namesToCheck = GetNamesForModelNameMapping(productId, modelName);
